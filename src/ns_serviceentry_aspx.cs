@@ -9,22 +9,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
     using System.Diagnostics;
-    using CylazaFx40.Sysatro.CAS.Core.Enums;
-    using CylazaFx40.Sysatro.CAS.Core.ExceptionHandling;
-    using CylazaFx40.Sysatro.CAS.Core.Logging;
-    using CylazaFx40.Sysatro.CAS.Core.Settings;
-    using CylazaFx40.Sysatro.CAS.Domain;
-    using DTO = CylazaFx40.Sysatro.CAS.Domain.ServiceEntry;
-    using CSVT = CylazaFx40.Sysatro.CAS.Domain.ServiceEntry.StockCSVTypes;
-    using CylazaFx40.Sysatro.CAS.Domain.ServiceEntry;
-    using CylazaFx40.Sysatro.CAS.Domain.ServiceEntry.Mapper;
-    using CylazaFx40.Sysatro.CAS.Domain.ServiceEntry.Mapper.Traits;
-    using CylazaFx40.Sysatro.CAS.Domain.Traits;
-    using CylazaFx40.Sysatro.CAS.Domain.Traits.Extensions.String;
-    using CylazaFx40.Sysatro.CAS.Domain.Traits.Pharmacy;
-    using CylazaFx40.Sysatro.CAS.Models.Serviceentry;
-    using V = CylazaFx40.Sysatro.CAS.Models.Serviceentry.ServiceEntryValidator;
-    using ConvertToDictionary = CylazaFx40.Sysatro.CAS.Core.Utilities.Extensions.DataTableExtensions;
     using System.Data.SqlClient;
     using System.Globalization;
     using System.Resources;
@@ -38,7 +22,7 @@ namespace ASP {
     /// column from the current repeater item's data, so the column names used here must match the
     /// bound data source exactly.
     /// </summary>
-    public class ns_serviceentry_aspx : global::NS_ServiceEntry {
+    public partial class ns_serviceentry_aspx : global::NS_ServiceEntry {
         
         #pragma warning disable 1591
         

@@ -84,6 +84,7 @@ public partial class NS_ServiceEntry : Page
                 if (gone != null)
                     items.Rows.Remove(gone);
                 break;
+            // ClearTxt: binding the items anew empties the entry row.
         }
         ChargedItems = items;
         BindItems();

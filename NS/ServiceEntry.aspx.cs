@@ -118,13 +118,13 @@ public partial class NS_ServiceEntry : Page
         }
 
         decimal discPer = EntryNumber(entry, "txtDiscPer");
-        decimal discAmt = Math.Round(qty * rate * discPer / 100, 2);
-        decimal amount = Math.Round(qty * rate - discAmt, 2);
+        decimal discAmt = Math.Round(qty * rate * discPer / 100, 2, MidpointRounding.AwayFromZero);
+        decimal amount = Math.Round(qty * rate - discAmt, 2, MidpointRounding.AwayFromZero);
         decimal coPerc = EntryNumber(entry, "txtCoPerc");
         decimal taxPer = EntryNumber(entry, "hdnTaxAmntVal");
         decimal taxSplit = EntryNumber(entry, "hdnTaxSplit");
-        decimal taxAmount = Math.Round(amount * taxPer / 100, 2);
-        decimal patPayTax = Math.Round(taxAmount * taxSplit / 100, 2);
+        decimal taxAmount = Math.Round(amount * taxPer / 100, 2, MidpointRounding.AwayFromZero);
+        decimal patPayTax = Math.Round(taxAmount * taxSplit / 100, 2, MidpointRounding.AwayFromZero);
 
         row["ServiceCode"] = GetEntry(entry, "hdnServiceCode");
         row["ServiceName"] = GetEntry(entry, "txtServiceName");
@@ -138,7 +138,7 @@ public partial class NS_ServiceEntry : Page
         row["DiscAmt"] = discAmt;
         row["Amount"] = amount;
         row["Co%"] = coPerc;
-        row["Copay"] = Math.Round(amount * coPerc / 100, 2);
+        row["Copay"] = Math.Round(amount * coPerc / 100, 2, MidpointRounding.AwayFromZero);
         row["TaxDesc"] = GetEntry(entry, "txtTaxDesc");
         row["TaxCode"] = GetEntry(entry, "hdnTaxCode");
         row["TaxSplit"] = taxSplit;

@@ -67,6 +67,16 @@ namespace ServiceEntry.Tests
         }
 
         [Fact]
+        public async Task AddRoundsHalfACentUp()
+        {
+            var browser = await OpenAndAdd(new Dictionary<string, string> { ["txtServiceName"] = "Dressing", ["txtQty"] = "1", ["txtRate"] = "12.50", ["txtDiscPer"] = "5" });
+
+            var item = Assert.Single(browser.Items());
+            Assert.Equal(new[] { "0.63", "11.87" }, new[] { item[7], item[8] });
+            AssertTotals(browser, "11.87", "0.00", "0.00");
+        }
+
+        [Fact]
         public async Task EditPutsTheRowIntoTheEntryRowAndAddReplacesItInPlace()
         {
             var browser = await OpenAndAdd(XRay, Consultation);

@@ -3,6 +3,7 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
@@ -85,6 +86,9 @@ namespace ServiceEntry.Tests
             using var http = new HttpClient();
             foreach (string image in new[] { "../Img/Edit.png", "../Img/Clear.png", "../Img/OK.png", "../Img/Umbrella.png", "../img/Insurance.png" })
                 Assert.Equal("image/png", (await http.GetAsync(new Uri(new Uri(site.PageUrl), image))).Content.Headers.ContentType?.MediaType);
+            // The site's assemblies and its data file are not.
+            foreach (string file in new[] { "../bin/ServiceEntry.dll", "../App_Data/ServiceEntry.xml" })
+                Assert.Equal(HttpStatusCode.NotFound, (await http.GetAsync(new Uri(new Uri(site.PageUrl), file))).StatusCode);
         }
     }
 }

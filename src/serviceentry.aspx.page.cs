@@ -13,7 +13,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public ns_serviceentry_aspx() {
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/NS/ServiceEntry.aspx";
+            this.AppRelativeVirtualPath = "~/NS/ServiceEntry.aspx";
             if ((global::ASP.ns_serviceentry_aspx.@__initialized == false)) {
                 global::ASP.ns_serviceentry_aspx.@__stringResource = this.ReadStringResource();
                 global::ASP.ns_serviceentry_aspx.@__initialized = true;
